@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// instantiation they name, which visual scripts can later reach only by reflection.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub pairs one type with one operator, using its CLR special name: op_Implicit is

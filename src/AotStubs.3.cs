@@ -16,8 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// an ahead-of-time build keep and compile them even though they are only reached through graph
 	/// data at runtime. Preserve on the class keeps the container itself from being stripped.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve is needed on every stub, because stripping would otherwise drop a method that

@@ -7,8 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Preserve keeps this class and its members through managed code stripping. Without it, the
     /// linker could remove these stubs, since nothing in the program calls them directly.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub only needs to be compiled into the build, not run. It refers to an operator,

@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// reflection, which the stripper cannot follow. Without a direct reference here, graph nodes
     /// that compare or null-check UI components would fail at runtime on ahead-of-time platforms.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve on each method, and not just on the class, keeps the method itself alive
