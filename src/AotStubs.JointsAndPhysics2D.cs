@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Playables;
@@ -32,23 +31,21 @@ namespace Unity.VisualScripting.Generated.Aot
 			// referenced by every component stub in this class.
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
 			// Unity's equality treats a destroyed object as equal to null, and null == null is
 			// true. Graphs that compare components rely on these semantics rather than plain
 			// reference equality.
-			bool flag = object2 == object3;
+			bool flag = v == x;
 			// The generic instantiation is what has to exist in the build. The invoker's type
 			// arguments must match the operator's signature exactly: two Object parameters
 			// returning bool. A mismatch would reference a different instantiation and leave the
 			// one the graph needs uncompiled.
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			// This call passes the target followed by both operands. For a static operator the
 			// target is null.
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
+			staticFunctionInvoker.Invoke(null, v, x);
 			// This call uses a second Invoke form that takes only the target, so that entry point
 			// is referenced as well. Both calls are kept so neither form is stripped.
-			staticFunctionInvoker.Invoke((object)null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -60,14 +57,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
 			// Unity's inequality is the negation of its equality. A destroyed object is therefore
 			// not unequal to null.
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -83,9 +78,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The truth test takes one operand, so this invoker shape has a single Object
 			// parameter and a bool result. It is distinct from the two-parameter shape used by the
 			// comparison stubs.
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -93,12 +88,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -106,12 +99,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -123,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -133,12 +124,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -146,12 +135,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -164,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -174,12 +161,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -187,12 +172,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -200,9 +183,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -210,12 +193,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -223,12 +204,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -236,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -246,12 +225,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -259,12 +236,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -272,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -282,12 +257,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -295,12 +268,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -308,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -318,12 +289,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -331,12 +300,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -344,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -354,12 +321,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -367,12 +332,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -391,9 +354,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Because RaycastHit2D is a value type, this instantiation cannot share code with the
 			// reference-type invokers. It needs its own explicit reference to be compiled ahead of
 			// time.
-			StaticFunctionInvoker<RaycastHit2D, bool> staticFunctionInvoker = new StaticFunctionInvoker<RaycastHit2D, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<RaycastHit2D, bool> staticFunctionInvoker = new StaticFunctionInvoker<RaycastHit2D, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -404,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -414,12 +377,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -427,12 +388,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -445,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -455,12 +414,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -468,12 +425,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -484,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -494,12 +449,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -507,12 +460,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -520,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -530,12 +481,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -543,12 +492,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -556,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -566,12 +513,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -579,12 +524,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -592,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -602,12 +545,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -615,12 +556,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -628,9 +567,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -638,12 +577,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -651,12 +588,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -664,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -674,12 +609,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -687,12 +620,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -700,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -710,12 +641,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -723,12 +652,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -739,9 +666,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -749,12 +676,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 == object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v == x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -762,12 +687,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			Object x = null;
-			Object object2 = v;
-			Object object3 = x;
-			bool flag = object2 != object3;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v, (object)x);
-			staticFunctionInvoker.Invoke((object)null);
+			bool flag = v != x;
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v, x);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -778,9 +701,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v = null;
 			bool v2 = (bool)v;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			staticFunctionInvoker.Invoke((object)null, (object)v);
-			staticFunctionInvoker.Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, v);
+			staticFunctionInvoker.Invoke(null);
 		}
 	}
 }
